@@ -1,0 +1,9 @@
+// Compiled type of Framework\SetTransactionStatus.xaml; its XAML body is not part of this source.
+using System.Activities;
+
+namespace Academy_REFTabular_UiDemo.Framework
+{
+    public class SetTransactionStatus : Activity
+    {
+    }
+}

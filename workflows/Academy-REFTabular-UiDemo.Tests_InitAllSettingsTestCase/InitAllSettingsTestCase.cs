@@ -1,0 +1,9 @@
+// Compiled type of Tests\InitAllSettingsTestCase.xaml; its XAML body is not part of this source.
+using System.Activities;
+
+namespace Academy_REFTabular_UiDemo.Tests
+{
+    public class InitAllSettingsTestCase : Activity
+    {
+    }
+}
